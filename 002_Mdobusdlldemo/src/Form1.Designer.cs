@@ -137,6 +137,7 @@ namespace Mdobus_dll_demo
             this.BTN_TCP_Close.TabIndex = 10;
             this.BTN_TCP_Close.Text = "TCP_Close";
             this.BTN_TCP_Close.UseVisualStyleBackColor = true;
+            this.BTN_TCP_Close.Click += new System.EventHandler(this.BTN_TCP_Close_Click);
             // 
             // LBL_TimeOut_TCP
             // 
@@ -230,6 +231,7 @@ namespace Mdobus_dll_demo
             this.BTN_RTU_Close.TabIndex = 23;
             this.BTN_RTU_Close.Text = "RTU_Close";
             this.BTN_RTU_Close.UseVisualStyleBackColor = true;
+            this.BTN_RTU_Close.Click += new System.EventHandler(this.BTN_RTU_Close_Click);
             // 
             // CB_Parity_RTU
             // 

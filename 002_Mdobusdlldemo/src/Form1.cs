@@ -50,6 +50,18 @@ namespace Mdobus_dll_demo
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
+
+        private void BTN_TCP_Close_Click(object sender, EventArgs e)
+        {
+            if (MBmaster != null)
+                MBmaster.disconnect();
+        }
+
+        private void BTN_RTU_Close_Click(object sender, EventArgs e)
+        {
+            if (MBmaster != null)
+                MBmaster.disconnect();
+        }
         #endregion
 
 
