@@ -1,0 +1,14 @@
+# Stand-in for a Modbus slave device: serves Modbus TCP on 127.0.0.1 port 502 with pymodbus,
+# answering any slave address. Coils and holding registers start at 0; input registers hold their
+# own address and discrete inputs are on at every third address, so reads show what was asked.
+from pymodbus.datastore import ModbusSequentialDataBlock, ModbusServerContext, ModbusSlaveContext
+from pymodbus.server import StartTcpServer
+
+SIZE = 65536
+store = ModbusSlaveContext(
+    co=ModbusSequentialDataBlock(0, [0] * SIZE),
+    di=ModbusSequentialDataBlock(0, [address % 3 == 0 for address in range(SIZE)]),
+    hr=ModbusSequentialDataBlock(0, [0] * SIZE),
+    ir=ModbusSequentialDataBlock(0, list(range(SIZE))),
+    zero_mode=True)
+StartTcpServer(context=ModbusServerContext(slaves=store, single=True), address=("127.0.0.1", 502))
