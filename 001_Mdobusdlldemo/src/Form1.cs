@@ -44,9 +44,8 @@ namespace Mdobus_dll_demo
             try
             {
                 Master.Licence = "Demo";
-                // The LUMP value comes from the TCP group's TB_LUMP box, not the box inside the
-                // RTU group.
-                H_Protokoll = new Master(CB_Port_RTU.Text, Convert.ToInt32(TB_Baud_RTU.Text), TB_LUMP.Text);
+                // The LUMP value comes from the box inside the RTU group.
+                H_Protokoll = new Master(CB_Port_RTU.Text, Convert.ToInt32(TB_Baud_RTU.Text), textBox1.Text);
             }
             catch (SystemException ex)
             {
@@ -92,8 +91,7 @@ namespace Mdobus_dll_demo
                 Master.MemoryTypes[] memTypes = new Master.MemoryTypes[1];
                 
                 startPos[0] = Master.HexToDec(TB_StartAddress_Read.Text);
-                // Always reads DM here, whatever memory type is selected in the combo.
-                memTypes[0] =  Master.MemoryTypes.DM;
+                memTypes[0] = Read_Selected_MemoryTypes;
                 
                 H_Protokoll.Read(startPos[0], memTypes[0], ref np_Recive_Bytes);
                 Object x = H_Protokoll.bytetodata(np_Recive_Bytes, Read_Selected_DataType);
@@ -132,6 +130,8 @@ namespace Mdobus_dll_demo
         //-------------RTU----------------
         private void BTN_RTU_Close_Click(object sender, EventArgs e)
         {
+            if (H_Protokoll != null)
+                H_Protokoll.disconnect();
         }
         #endregion
 
