@@ -1,7 +1,10 @@
 # Stand-in for a Hitachi controller: serves the frame that stubs/Hitachi.cs describes on TCP,
-# 127.0.0.1 port 3004. Each LUMP it is sent is a station of its own, with DM and IM memories of
-# 65536 words, all 0 at first. An unknown command or memory type is refused with a non-zero status.
+# 127.0.0.1 port 3004, and on the serial line named as its argument. Each LUMP it is sent is a
+# station of its own, with DM and IM memories of 65536 words, all 0 at first, reached alike from
+# both sides. An unknown command or memory type is refused with a non-zero status.
 import socketserver
+import sys
+import threading
 
 READ, WRITE = 1, 2
 stations = {}
@@ -54,6 +57,8 @@ class Connection(socketserver.StreamRequestHandler):
         serve(self.rfile.read, self.wfile.write)
 
 
+line = open(sys.argv[1], "r+b", buffering=0)
+threading.Thread(target=serve, args=(line.read, line.write), daemon=True).start()
 socketserver.ThreadingTCPServer.allow_reuse_address = True
 socketserver.ThreadingTCPServer.daemon_threads = True
 socketserver.ThreadingTCPServer(("127.0.0.1", 3004), Connection).serve_forever()
