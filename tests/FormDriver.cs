@@ -38,7 +38,9 @@ namespace Tests
         protected void Pick(string combo, string item)
         {
             var box = Find<ComboBox>(combo);
-            box.SelectedIndex = box.FindStringExact(item);
+            int index = box.FindStringExact(item);
+            Assert.True(index >= 0, item + " is not in " + combo);
+            box.SelectedIndex = index;
         }
 
         /// <summary>Raises the button's Click event, as a mouse click does.</summary>

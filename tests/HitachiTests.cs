@@ -71,6 +71,21 @@ namespace Tests
         }
 
         [Fact]
+        public void StartRtuClientWritesOverTheSerialLineWithTheRtuGroupsLump()
+        {
+            Set("TB_LUMP", "000000A0");
+            Set("textBox1", "000000A1");
+            Pick("CB_Port_RTU", "/dev/ttyUSB1");
+            Click("BTN_RTU_Init");
+            Write("DM", "0100", "9");
+            Click("BTN_RTU_Close");
+            Read("DM", "0100");
+            Assert.Single(Errors);
+            Init("000000A1");
+            Assert.Equal(new[] { "VAL0000 = 9" }, Read("DM", "0100"));
+        }
+
+        [Fact]
         public void AStartPosThatIsNotHexIsListedAndTheConnectionGoesOn()
         {
             Init("00000005");

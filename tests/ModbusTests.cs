@@ -113,6 +113,18 @@ namespace Tests
         }
 
         [Fact]
+        public void RtuInitWritesAndReadsOverTheSerialLineUntilRtuClose()
+        {
+            Pick("CB_Port_RTU", "/dev/ttyUSB0");
+            Click("BTN_RTU_Init");
+            Write("btnWriteSingleReg", "40050", "321");
+            Assert.Equal(Rows(321), Read("btnReadHoldReg", "40050", "1", "UInt16"));
+            Click("BTN_RTU_Close");
+            Click("btnReadHoldReg");
+            Assert.Single(Errors);
+        }
+
+        [Fact]
         public void AnExceptionReplyIsListedAndTheConnectionGoesOn()
         {
             Init();
