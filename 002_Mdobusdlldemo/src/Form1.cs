@@ -74,19 +74,19 @@ namespace Mdobus_dll_demo
                 CB_Port_RTU.DataSource = SerialPort.GetPortNames();
                 CB_Port_RTU.DropDownStyle = ComboBoxStyle.DropDownList;
                 CB_Port_RTU.SelectedIndex = 0;
-
-                // Setting DataSource and SelectedIndex raises SelectedIndexChanged, which copies
-                // the choice into the field that the RTU init button reads.
-                CB_Stopbits_RTU.DataSource = Enum.GetValues(typeof(StopBits));
-                CB_Stopbits_RTU.DropDownStyle = ComboBoxStyle.DropDownList;
-                // Enum.GetValues returns members sorted by value, so index 1 is StopBits.One and
-                // index 0 further down is Parity.None.
-                CB_Stopbits_RTU.SelectedIndex = 1;
-
-                CB_Parity_RTU.DataSource = Enum.GetValues(typeof(Parity));
-                CB_Parity_RTU.DropDownStyle = ComboBoxStyle.DropDownList;
-                CB_Parity_RTU.SelectedIndex = 0;
             }
+
+            // Setting DataSource and SelectedIndex raises SelectedIndexChanged, which copies
+            // the choice into the field that the RTU init button reads.
+            CB_Stopbits_RTU.DataSource = Enum.GetValues(typeof(StopBits));
+            CB_Stopbits_RTU.DropDownStyle = ComboBoxStyle.DropDownList;
+            // Enum.GetValues returns members sorted by value, so index 1 is StopBits.One and
+            // index 0 further down is Parity.None.
+            CB_Stopbits_RTU.SelectedIndex = 1;
+
+            CB_Parity_RTU.DataSource = Enum.GetValues(typeof(Parity));
+            CB_Parity_RTU.DropDownStyle = ComboBoxStyle.DropDownList;
+            CB_Parity_RTU.SelectedIndex = 0;
             CB_DataType_Read.DataSource = Enum.GetValues(typeof(Modbus.Master.DataTypes));
             CB_DataType_Read.DropDownStyle = ComboBoxStyle.DropDownList;
             CB_DataType_Read.SelectedIndex = 0;
