@@ -26,6 +26,8 @@ namespace Mdobus_dll_demo
             try
             {
                 Master.Licence = "Demo";
+                if (H_Protokoll != null)
+                    H_Protokoll.disconnect();
                 // Convert.ToUInt16 throws FormatException or OverflowException (both
                 // SystemException) for non-numeric text or ports above 65535, so bad input only
                 // shows a message box. The RTU group is disabled afterwards, leaving TCP as the
@@ -44,6 +46,8 @@ namespace Mdobus_dll_demo
             try
             {
                 Master.Licence = "Demo";
+                if (H_Protokoll != null)
+                    H_Protokoll.disconnect();
                 // The LUMP value comes from the box inside the RTU group.
                 H_Protokoll = new Master(CB_Port_RTU.Text, Convert.ToInt32(TB_Baud_RTU.Text), textBox1.Text);
             }

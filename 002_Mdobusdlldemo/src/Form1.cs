@@ -24,9 +24,12 @@ namespace Mdobus_dll_demo
             {
                 // Here the License entry is set to Demo.
                 Modbus.Master.Licence = "Demo";
+                if (MBmaster != null)
+                    MBmaster.disconnect();
                 // Port text that is not a number, or is above 65535, throws FormatException or
                 // OverflowException. Both derive from SystemException and are shown in a message
-                // box. Each successful click replaces the previous MBmaster.
+                // box. Each click closes the previous MBmaster's connection first, and a
+                // successful one replaces it.
                 MBmaster = new Modbus.Master(TB_IP_Address_TCP.Text, Convert.ToUInt16(TB_Port_TCP.Text));
             }
             catch (SystemException ex)
@@ -41,6 +44,8 @@ namespace Mdobus_dll_demo
             {
                 // Here the License entry is set to Demo.
                 Modbus.Master.Licence = "Demo";
+                if (MBmaster != null)
+                    MBmaster.disconnect();
                 // Stop bits and parity come from the fields filled by the combo box handlers, not
                 // from the boxes directly.
                 MBmaster = new Modbus.Master(CB_Port_RTU.Text, Convert.ToInt32(TB_Baud_RTU.Text), Convert.ToInt32(TB_Databits_RTU.Text), RTU_Selected_Parity, RTU_Selected_Stopbits, false);
