@@ -21,7 +21,7 @@ context = ModbusServerContext(slaves=store, single=True)
 
 async def serve():
     await asyncio.gather(
-        StartAsyncTcpServer(context=context, address=("127.0.0.1", 502)),
+        StartAsyncTcpServer(context=context, address=("127.0.0.1", 502), allow_reuse_address=True),
         StartAsyncSerialServer(context=context, framer=ModbusRtuFramer, port=sys.argv[1], baudrate=38400))
 
 asyncio.run(serve())
